@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 
+using Cognex.DataMan.SetupTool.Common.ResultHistory;
 using Cognex.DataMan.SetupTool.StringResources.Properties;
 
 namespace Example
@@ -13,6 +14,18 @@ namespace Example
             {
                 PrintText(typeof(Strings), key);
                 PrintText(typeof(Strings_en_Melvirix), key);
+            }
+
+            // The host's part for the test plug-in: it hands AllTests a result history to run against.
+            try
+            {
+                new Tests.AllTests().Run(new ResultHistoryContainer(50));
+                Console.WriteLine("AllTests passed.");
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("AllTests failed: " + e);
+                Environment.ExitCode = 1;
             }
         }
 

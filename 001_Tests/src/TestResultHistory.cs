@@ -146,6 +146,8 @@ namespace Tests
 
         void Assert(bool condition)
         {
+            if (!condition)
+                throw new Exception(GetType().Name + ": a check failed");
         }
     }
 }

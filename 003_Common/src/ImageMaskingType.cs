@@ -1,0 +1,7 @@
+namespace Cognex.DataMan.SetupTool.Common
+{
+    public enum ImageMaskingType
+    {
+        None,
+    }
+}
