@@ -13,6 +13,7 @@ namespace Tests.UnitTests
         {
             Assert.Equal("Clock Direction", Strings.ClockDirection);
             Assert.Equal("Configuration upload is completed.\nExecuted configuration commands: {0}\nSucceeded commands: {1}\nFailed commands: {2}", Strings.ConfigurationUploadCompleted);
+            Assert.Equal("\r\n", Strings.CRLF);
         }
 
         [Fact]
