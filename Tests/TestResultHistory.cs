@@ -62,7 +62,7 @@ namespace Tests
 
             _history.Clear();
 
-            var firmwareResultVersion = FirmwareResultVersion.Version_1_0_0_Initial;
+            FirmwareResultVersion firmwareResultVersion;
             var svgRenderVersion = SvgRenderVersion.Version_1_0_0_Initial;
             _history.StoreReadResult(
                 ParseCodesXml(testFoldername + "codes_" + deviceType + ".xml", out firmwareResultVersion),
@@ -98,7 +98,7 @@ namespace Tests
 
             _history.Clear();
 
-            var firmwareResultVersion = FirmwareResultVersion.Version_1_0_0_Initial;
+            FirmwareResultVersion firmwareResultVersion;
             var svgRenderVersion = SvgRenderVersion.Version_1_0_0_Initial;
             _history.StoreReadResult(
                 ParseCodesXml(testFoldername + "codes_" + deviceType + ".xml", out firmwareResultVersion),
@@ -119,16 +119,13 @@ namespace Tests
         System.Xml.XmlDocument LoadCodesXml(string fileName)
         {
             var xml = new System.Xml.XmlDocument();
-            string path = _resourcesDirectory + fileName;
-            xml.Load(path);
+            xml.Load(_resourcesDirectory + fileName);
             return xml;
         }
 
         ResultHistoryItem ParseCodesXml(string fileName, out FirmwareResultVersion resultVersion)
         {
-            var now = DateTime.Now;
-            resultVersion = FirmwareResultVersion.Version_1_0_0_Initial;
-            return CodesXmlParser.Parse(LoadCodesXml(fileName), now, "test_device_name", out resultVersion);
+            return CodesXmlParser.Parse(LoadCodesXml(fileName), DateTime.Now, "test_device_name", out resultVersion);
         }
 
         ResultHistorySnapshotItem ParseSnapshotFile(string fileName, FirmwareResultVersion resultVersion, SvgRenderVersion svgRenderVersion)
@@ -137,7 +134,7 @@ namespace Tests
             byte[] rawImage;
             SvgData svgData;
             DeviceImageFormat imageFormat;
-            SvgImageUtils.ExtractImageAndSvg(File.ReadAllBytes(_resourcesDirectory + fileName), resultVersion, ImageMaskingType.None, svgRenderVersion, (Logger)null, out image, out rawImage, out svgData, out imageFormat);
+            SvgImageUtils.ExtractImageAndSvg(File.ReadAllBytes(_resourcesDirectory + fileName), resultVersion, ImageMaskingType.None, svgRenderVersion, null, out image, out rawImage, out svgData, out imageFormat);
             if (null != image)
                 image.Dispose();
             return new ResultHistorySnapshotItem(
